@@ -62,19 +62,28 @@ namespace Cockpit.Tests
         }
 
         /// <summary>
-        /// Runs act on the next form that opens and matches, modal ones included.
+        /// Runs act on the form that matches once open() has opened it, modal ones included, and
+        /// fails when none opened. A failing act closes the form.
         /// </summary>
-        protected static void WhenOpen(Func<Form, bool> match, Action<Form> act)
+        protected static void Modal(Action open, Func<Form, bool> match, Action<Form> act)
         {
+            ExceptionDispatchInfo oError = null;
+            bool bOpened = false;
             System.Windows.Forms.Timer oTimer = new System.Windows.Forms.Timer { Interval = 50 };
             oTimer.Tick += (s, e) =>
             {
                 Form oForm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
                 if (oForm == null) return;
-                oTimer.Dispose();
-                act(oForm);
+                oTimer.Stop();
+                bOpened = true;
+                try { act(oForm); }
+                catch (Exception exc) { oError = ExceptionDispatchInfo.Capture(exc); oForm.Close(); }
             };
             oTimer.Start();
+            open();
+            oTimer.Dispose();
+            oError?.Throw();
+            Assert.True(bOpened, "the window did not open");
         }
 
         protected static bool IsMessageBox(Form oForm) => oForm.GetType().Name == "MessageBoxForm";
