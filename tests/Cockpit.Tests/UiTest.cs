@@ -15,50 +15,72 @@ namespace Cockpit.Tests
 {
     /// <summary>
     /// Each test starts from the shipped modules.cfg and an empty user folder whose data.cfg
-    /// points the scan at 127.0.0.1 only, and drives the main window on a UI thread of its own.
+    /// points the scan at 127.0.0.1 only.
     /// </summary>
     public abstract class UiTest : IDisposable
     {
         static readonly string CfgPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "modules.cfg");
         static readonly string ShippedCfg = File.ReadAllText(CfgPath);
+        readonly string msUserDir = Path.Combine(Path.GetTempPath(), "cockpit-tests-" + Guid.NewGuid().ToString("N"));
 
         protected UiTest()
         {
             File.WriteAllText(CfgPath, ShippedCfg);
-            string sUserDir = Path.Combine(Path.GetTempPath(), "cockpit-tests-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", sUserDir);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", this.msUserDir);
             gff.WriteNewValInUserFolderFile("SismoLink", "data.cfg", "SC_IP_BODY", "12700");
         }
 
         public void Dispose()
         {
             File.WriteAllText(CfgPath, ShippedCfg);
+            Directory.Delete(this.msUserDir, true);
         }
 
         protected static string CfgText => File.ReadAllText(CfgPath);
 
         /// <summary>
-        /// Opens the main window as Program.Main does and runs the test on its UI thread once it
-        /// shows; the window closes when the test ends.
+        /// The one UI thread of the tests. Mono's WindowsFormsSynchronizationContext posts to the
+        /// thread that first made one, so every window of every test lives on this thread.
+        /// </summary>
+        static readonly Control UiThread = StartUiThread();
+
+        static Control StartUiThread()
+        {
+            Control oInvoker = null;
+            ManualResetEventSlim oReady = new ManualResetEventSlim();
+            Thread oThread = new Thread(() =>
+            {
+                oInvoker = new Control();
+                oInvoker.CreateControl();
+                oReady.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            oThread.SetApartmentState(ApartmentState.STA);
+            oThread.Start();
+            oReady.Wait();
+            return oInvoker;
+        }
+
+        /// <summary>
+        /// Opens the main window as Program.Main makes it and runs the test on the UI thread once
+        /// it shows; the window closes when the test ends.
         /// </summary>
         protected static void RunMain(Func<MainFrm, Task> test)
         {
-            ExceptionDispatchInfo oError = null;
-            Thread oThread = new Thread(() =>
+            TaskCompletionSource<bool> oDone = new TaskCompletionSource<bool>();
+            UiThread.BeginInvoke(new Action(() =>
             {
                 MainFrm oMain = new MainFrm();
                 oMain.Shown += async (s, e) =>
                 {
-                    try { await test(oMain); }
-                    catch (Exception exc) { oError = ExceptionDispatchInfo.Capture(exc); }
-                    oMain.Close();
+                    try { await test(oMain); oDone.SetResult(true); }
+                    catch (Exception exc) { oDone.SetException(exc); }
+                    finally { oMain.Close(); }
                 };
-                Application.Run(oMain);
-            });
-            oThread.SetApartmentState(ApartmentState.STA);
-            oThread.Start();
-            Assert.True(oThread.Join(TimeSpan.FromSeconds(60)), "the UI test did not end");
-            oError?.Throw();
+                oMain.Show();
+            }));
+            Assert.True(Task.WhenAny(oDone.Task, Task.Delay(60000)).Result == oDone.Task, "the UI test did not end");
+            oDone.Task.GetAwaiter().GetResult();
         }
 
         /// <summary>
@@ -85,6 +107,41 @@ namespace Cockpit.Tests
             oError?.Throw();
             Assert.True(bOpened, "the window did not open");
         }
+
+        /// <summary>
+        /// Lets the UI thread run until the condition holds; fails after ten seconds.
+        /// </summary>
+        protected static async Task Until(Func<bool> condition, string sWhat)
+        {
+            for (int i = 0; i < 500 && !condition(); i++)
+                await Task.Delay(20);
+            Assert.True(condition(), sWhat);
+        }
+
+        /// <summary>
+        /// A free UDP port from 47101 up, whose last three digits make a 127.0.0.x address.
+        /// </summary>
+        protected static int FreePort()
+        {
+            for (int nPort = 47101; ; nPort++)
+            {
+                try { new System.Net.Sockets.UdpClient(nPort).Close(); return nPort; }
+                catch (System.Net.Sockets.SocketException) { }
+            }
+        }
+
+        /// <summary>
+        /// Makes nPort the scan's whole range and sModules (DENOMINATION:PORT;...) the Ethernet
+        /// modules.
+        /// </summary>
+        protected static void ScanOnly(int nPort, string sModules)
+        {
+            SismoFlightSimModules.ModulesCfg.WriteConfigField("ETH_MODULES", sModules);
+            SismoFlightSimModules.ModulesCfg.WriteConfigField("SCAN_FIRST_PORT", nPort);
+            SismoFlightSimModules.ModulesCfg.WriteConfigField("SCAN_LAST_PORT", nPort);
+        }
+
+        protected static string LogText(MainFrm oMain) => Find<RichTextBox>(oMain, "rtbLog").Text;
 
         protected static bool IsMessageBox(Form oForm) => oForm.GetType().Name == "MessageBoxForm";
 
