@@ -16,7 +16,7 @@ namespace SimCards
         readonly string msModDen;
         volatile UdpClient moUdp = null;
 
-        public SimCardMother(int nHostPort, string sModDen)
+        internal SimCardMother(int nHostPort, string sModDen)
         {
             this.HostPort = nHostPort;
             this.msModDen = sModDen;
