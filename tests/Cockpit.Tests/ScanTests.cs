@@ -14,7 +14,7 @@ namespace Cockpit.Tests
 {
     public class ScanTests : UiTest
     {
-        static string UserDataCfg => Path.Combine(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), "SismoLink", "data.cfg");
+        static string UserDataCfg => SimDefinitions.gff.UserFolderFile("SismoLink", "data.cfg");
 
         static bool ScanDialogOpen => Application.OpenForms.OfType<ScanSimCardsDlg>().Any();
 
