@@ -438,7 +438,7 @@ namespace OrbitXP
                     this.SetModuleEnabled(SimModPF.Pedestal, SimModType.PED_ADF_FO, ModLoc.FirstOfficer, oCB);
                     break;
                 case "DOOR":
-                    this.SetModuleEnabled(SimModPF.Overhead, SimModType.PED_DOOR, ModLoc.Center, oCB);
+                    this.SetModuleEnabled(SimModPF.Pedestal, SimModType.PED_DOOR, ModLoc.Center, oCB);
                     break;
             }
         }

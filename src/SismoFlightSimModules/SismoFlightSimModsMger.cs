@@ -31,13 +31,12 @@ namespace SismoFlightSimModules
                 SimModType.FWD_D1_1, SimModType.FWD_D2_1, SimModType.FWD_D3_1, SimModType.FWD_D4_1, SimModType.FWD_D5_1,
                 SimModType.FWD_D6_1, SimModType.FWD_D7_1, SimModType.FWD_D8_1, SimModType.FWD_D9_1, SimModType.FWD_D10_1,
                 SimModType.FWD_CP_1, SimModType.FWD_BP_1);
-            // The cabin door panel sits on the pedestal but belongs to the overhead.
             this.AddIDCMods(SimModPF.Overhead, ModLoc.Center,
                 SimModType.AFT_LE_1, SimModType.AFT_ELT_1, SimModType.AFT_IRSMOD_1, SimModType.AFT_IRSDISP_1, SimModType.AFT_OXY_1,
-                SimModType.AFT_ENG_1, SimModType.AFT_ACP_1, SimModType.AFT_STALL_1, SimModType.AFT_REC_1, SimModType.AFT_DOME_1,
-                SimModType.PED_DOOR);
+                SimModType.AFT_ENG_1, SimModType.AFT_ACP_1, SimModType.AFT_STALL_1, SimModType.AFT_REC_1, SimModType.AFT_DOME_1);
             this.AddIDCMods(SimModPF.Pedestal, ModLoc.Center,
-                SimModType.PED_FSP_1, SimModType.PED_SELCAL, SimModType.PED_BRIGHT_1, SimModType.PED_CARGO, SimModType.PED_TCAS, SimModType.PED_TRIM);
+                SimModType.PED_FSP_1, SimModType.PED_SELCAL, SimModType.PED_BRIGHT_1, SimModType.PED_CARGO, SimModType.PED_TCAS, SimModType.PED_TRIM,
+                SimModType.PED_DOOR);
             this.AddIDCMods(SimModPF.Pedestal, ModLoc.Captain, SimModType.PED_RT, SimModType.PED_NAV, SimModType.PED_ACP, SimModType.PED_ADF);
             this.AddIDCMods(SimModPF.Pedestal, ModLoc.FirstOfficer, SimModType.PED_RT_FO, SimModType.PED_NAV_FO, SimModType.PED_ACP_FO, SimModType.PED_ADF_FO);
         }

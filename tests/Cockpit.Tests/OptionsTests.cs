@@ -44,7 +44,7 @@ namespace Cockpit.Tests
                     Assert.False(oMger.FindIDCMod(SimModPF.MCP, SimModType.MCP, ModLoc.Center).Enabled);
                     Assert.True(oMger.FindIDCMod(SimModPF.Pedestal, SimModType.PED_RT, ModLoc.Captain).Enabled);
                     Assert.True(oMger.FindIDCMod(SimModPF.Pedestal, SimModType.PED_RT_FO, ModLoc.FirstOfficer).Enabled);
-                    Assert.True(oMger.FindIDCMod(SimModPF.Overhead, SimModType.PED_DOOR, ModLoc.Center).Enabled);
+                    Assert.True(oMger.FindIDCMod(SimModPF.Pedestal, SimModType.PED_DOOR, ModLoc.Center).Enabled);
 
                     Find<TextBox>(oFrm, "tbPort").Text = "9001";
                     Find<TextBox>(oFrm, "tbIP").Text = "127.0.0.5";
