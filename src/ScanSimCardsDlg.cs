@@ -187,11 +187,11 @@ namespace OrbitXP
                                 bool bCreatedMother =
                                     SimCardsMger.FindMother(nHostPort) ==
                                     null;
-                                SimCardMother sMotherBoard =
+                                SimCardMother oMotherBoard =
                                     SimCardsMger.CreateMotherBoard(
                                         nHostPort,
                                         ethCfg.Denomination);
-                                if (sMotherBoard == null)
+                                if (oMotherBoard == null)
                                 {
                                     _owner.AddLog(
                                         "Unable to create the SimCard " +
@@ -207,11 +207,11 @@ namespace OrbitXP
                                 bool bResult = false;
                                 try
                                 {
-                                    sMotherBoard.RecTimeout = 100;
+                                    oMotherBoard.RecTimeout = 100;
                                     token.ThrowIfCancellationRequested();
 
                                     bResult =
-                                        sMotherBoard.AsyncReceiveInputs(
+                                        oMotherBoard.AsyncReceiveInputs(
                                             false,
                                             token);
 
@@ -224,14 +224,14 @@ namespace OrbitXP
                                     if (bCreatedMother)
                                     {
                                         SimCardsMger.DeleteMotherBoard(
-                                            sMotherBoard);
+                                            oMotherBoard);
                                     }
                                     throw;
                                 }
                                 catch
                                 {
                                     SimCardsMger.DeleteMotherBoard(
-                                        sMotherBoard);
+                                        oMotherBoard);
                                     throw;
                                 }
 
@@ -254,17 +254,17 @@ namespace OrbitXP
                                     // When no denomination is known yet, the receiver is running
                                     // but no telegram has arrived.
                                     if (!string.IsNullOrWhiteSpace(
-                                        sMotherBoard.Den))
+                                        oMotherBoard.Den))
                                     {
                                         _owner.AddLog(
                                             "SimCard Mother Board Ethernet " +
-                                            "found: " + sMotherBoard.Den,
+                                            "found: " + oMotherBoard.Den,
                                             false,
                                             true);
                                         _owner.AddLog(
                                             "Sismo Modules P&F Ethernet " +
                                             "found: " +
-                                            sMotherBoard.Owner,
+                                            oMotherBoard.Owner,
                                             false,
                                             true);
                                     }
@@ -292,7 +292,7 @@ namespace OrbitXP
                                         true);
                                     // A board whose receiver could not start is removed again.
                                     SimCardsMger.DeleteMotherBoard(
-                                        sMotherBoard);
+                                        oMotherBoard);
                                 }
 
                                 // This short pause between found boards still ends early on
