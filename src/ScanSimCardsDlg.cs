@@ -430,7 +430,7 @@ namespace OrbitXP
             {
                 // Invoke is synchronous, so the worker waits until the UI thread has run the
                 // action.
-                Invoke((Delegate)action);
+                Invoke(action);
                 return;
             }
 

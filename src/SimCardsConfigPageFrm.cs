@@ -108,7 +108,7 @@ namespace OrbitXP
         private void webpage_DocumentTitleChanged(
             object sender,
             System.EventArgs e) {
-            Text = webBrowser1.DocumentTitle.ToString();
+            Text = webBrowser1.DocumentTitle;
         }
 
         private void WebBrowser1_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
