@@ -399,7 +399,7 @@ namespace OrbitXP
                     this.SetModuleEnabled(SimModPF.Pedestal, SimModType.PED_FSP_1, ModLoc.Center, oCB);
                     break;
                 case "CAP_RT":
-                    this.SetModuleEnabled(SimModPF.Pedestal, SimModType.PED_RT, ModLoc.CAP, oCB);
+                    this.SetModuleEnabled(SimModPF.Pedestal, SimModType.PED_RT, ModLoc.Captain, oCB);
                     break;
                 case "CAP_NAV":
                     this.SetModuleEnabled(SimModPF.Pedestal, SimModType.PED_NAV, ModLoc.Captain, oCB);
@@ -426,7 +426,7 @@ namespace OrbitXP
                     this.SetModuleEnabled(SimModPF.Pedestal, SimModType.PED_TRIM, ModLoc.Center, oCB);
                     break;
                 case "FO_RT":
-                    this.SetModuleEnabled(SimModPF.Pedestal, SimModType.PED_RT_FO, ModLoc.FO, oCB);
+                    this.SetModuleEnabled(SimModPF.Pedestal, SimModType.PED_RT_FO, ModLoc.FirstOfficer, oCB);
                     break;
                 case "FO_NAV":
                     this.SetModuleEnabled(SimModPF.Pedestal, SimModType.PED_NAV_FO, ModLoc.FirstOfficer, oCB);

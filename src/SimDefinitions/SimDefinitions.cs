@@ -77,15 +77,13 @@ namespace SimDefinitions
     }
 
     /// <summary>
-    /// Where in the cockpit a module sits. CAP and FO are short names for the same places.
+    /// Where in the cockpit a module sits.
     /// </summary>
     public enum ModLoc
     {
         Center,
         Captain,
-        FirstOfficer,
-        CAP = Captain,
-        FO = FirstOfficer
+        FirstOfficer
     }
 
     /// <summary>
